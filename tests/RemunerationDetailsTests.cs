@@ -15,4 +15,38 @@ public class RemunerationDetailsTests(Site site) : IClassFixture<Site>
         Assert.Contains("<option value=\"Abdul Karim\">Abdul Karim</option>", page);
         Assert.Contains("<option value=\"Rina Das\">Rina Das</option>", page);
     }
+
+    static (string, string)[] Payment(string amount, string date, string transactionNo) =>
+        [("ddlNmstaff", "Rina Das"), ("txtremuneration", amount), ("txtremunerationdt", date), ("ddlmonthamtpaid", "March"),
+         ("ddlyearamtpaid", "2024"), ("ddlmodeofpayment", "NEFT"), ("txttransactionno", transactionNo), ("btnSave", "Save")];
+
+    [Fact]
+    public async Task SaveAddsThePaymentAndSaysSo()
+    {
+        int saved = int.Parse(site.Sql("select count(*) from remuneration"));
+
+        var response = await site.PostBack(await site.Get(), Payment("15000.50", "05/03/2024", "UTR881"));
+        string page = await response.Content.ReadAsStringAsync();
+
+        Assert.Contains("alert('Remuneration details saved.');", page);
+        Assert.DoesNotContain("UTR881", page);
+        Assert.Equal(saved + 1, int.Parse(site.Sql("select count(*) from remuneration")));
+        Assert.Equal("Rina Das|15000.5|2024-03-05|March|2024|NEFT|UTR881", site.Sql(
+            "select staff_name, remuneration_paid, date(date_paid), month, year, mode_of_payment, transaction_no from remuneration order by rowid desc limit 1"));
+    }
+
+    [Theory]
+    [InlineData("fifteen thousand", "05/03/2024", "*Not a valid number.")]
+    [InlineData("", "05/03/2024", "alert('Please enter the Remuneration Paid.');")]
+    [InlineData("15000", "", "alert('Please enter the Date of Remuneration paid as dd/mm/yyyy.');")]
+    [InlineData("15000", "2024-03-05", "alert('Please enter the Date of Remuneration paid as dd/mm/yyyy.');")]
+    public async Task SaveRefusesAWrongAmountOrDate(string amount, string date, string message)
+    {
+        string table = site.Sql("select * from remuneration");
+
+        var response = await site.PostBack(await site.Get(), Payment(amount, date, ""));
+
+        Assert.Contains(message, await response.Content.ReadAsStringAsync());
+        Assert.Equal(table, site.Sql("select * from remuneration"));
+    }
 }
