@@ -1,6 +1,7 @@
 using System;
 using System.Configuration;
 using System.Globalization;
+using System.Text;
 using System.Web.UI;
 using Mono.Data.Sqlite;
 
@@ -67,6 +68,28 @@ namespace dorronia
 
         protected void linkDownload_Click(object sender, EventArgs e)
         {
+            StringBuilder csv = new StringBuilder("Teacher/Staff Name,Remuneration Paid,Date of Remuneration paid,Month,Year,Mode of Payment,Cheque/Online Transaction No\r\n");
+            using (SqliteConnection con = new SqliteConnection(constr))
+            using (SqliteCommand cmd = new SqliteCommand("select staff_name, remuneration_paid, date_paid, month, year, mode_of_payment, transaction_no from remuneration order by rowid", con))
+            {
+                con.Open();
+                using (SqliteDataReader dr = cmd.ExecuteReader())
+                    while (dr.Read())
+                        csv.Append(string.Join(",", Field(dr["staff_name"]), Field(dr["remuneration_paid"]),
+                            ((DateTime)dr["date_paid"]).ToString("dd/MM/yyyy", CultureInfo.InvariantCulture),
+                            Field(dr["month"]), Field(dr["year"]), Field(dr["mode_of_payment"]), Field(dr["transaction_no"]))).Append("\r\n");
+            }
+            Response.Clear();
+            Response.ContentType = "text/csv";
+            Response.AddHeader("Content-Disposition", "attachment; filename=remuneration_details.csv");
+            Response.Write(csv.ToString());
+            Response.End();
+        }
+
+        static string Field(object value)
+        {
+            string text = Convert.ToString(value);
+            return text.IndexOfAny(new[] { ',', '"', '\r', '\n' }) < 0 ? text : "\"" + text.Replace("\"", "\"\"") + "\"";
         }
 
         protected void linkLogout_Click(object sender, EventArgs e)

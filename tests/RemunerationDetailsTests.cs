@@ -49,4 +49,20 @@ public class RemunerationDetailsTests(Site site) : IClassFixture<Site>
         Assert.Contains(message, await response.Content.ReadAsStringAsync());
         Assert.Equal(table, site.Sql("select * from remuneration"));
     }
+
+    [Fact]
+    public async Task DownloadHoldsEverySavedPayment()
+    {
+        await site.PostBack(await site.Get(), Payment("12000", "01/02/2024", ""));
+        await site.PostBack(await site.Get(), Payment("9500.75", "28/02/2024", "CHQ 0042, SBI"));
+
+        var response = await site.PostBack(await site.Get(), ("__EVENTTARGET", "Linkdownload"));
+        string[] lines = (await response.Content.ReadAsStringAsync()).Split("\r\n");
+
+        Assert.Equal("text/csv", response.Content.Headers.ContentType.MediaType);
+        Assert.Equal("remuneration_details.csv", response.Content.Headers.ContentDisposition.FileName);
+        Assert.Equal("Teacher/Staff Name,Remuneration Paid,Date of Remuneration paid,Month,Year,Mode of Payment,Cheque/Online Transaction No", lines[0]);
+        Assert.Equal(["Rina Das,12000,01/02/2024,March,2024,NEFT,", "Rina Das,9500.75,28/02/2024,March,2024,NEFT,\"CHQ 0042, SBI\"", ""], lines[^3..]);
+        Assert.Equal(site.Sql("select count(*) from remuneration"), (lines.Length - 2).ToString());
+    }
 }
