@@ -94,6 +94,8 @@ namespace dorronia
 
         protected void linkLogout_Click(object sender, EventArgs e)
         {
+            Session.Abandon();
+            Response.Redirect("~/index.html");
         }
     }
 }

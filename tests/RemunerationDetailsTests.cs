@@ -65,4 +65,13 @@ public class RemunerationDetailsTests(Site site) : IClassFixture<Site>
         Assert.Equal(["Rina Das,12000,01/02/2024,March,2024,NEFT,", "Rina Das,9500.75,28/02/2024,March,2024,NEFT,\"CHQ 0042, SBI\"", ""], lines[^3..]);
         Assert.Equal(site.Sql("select count(*) from remuneration"), (lines.Length - 2).ToString());
     }
+
+    [Fact]
+    public async Task LogoutSendsTheBrowserToTheHomePage()
+    {
+        var response = await site.PostBack(await site.Get(), ("__EVENTTARGET", "linkLogout"));
+
+        Assert.Equal(HttpStatusCode.Redirect, response.StatusCode);
+        Assert.Equal("/index.html", response.Headers.Location.ToString());
+    }
 }
