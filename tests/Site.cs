@@ -23,7 +23,6 @@ public sealed class Site : IDisposable
         File.Copy(Path.Combine(root, "src", "Web.config"), Path.Combine(folder, "Web.config"));
         File.Copy(Path.Combine(root, "src", "App_Data", "dorronia.sql"), Path.Combine(folder, "App_Data", "dorronia.sql"));
         Directory.CreateSymbolicLink(Path.Combine(folder, "bin"), Path.Combine(root, "src", "bin"));
-        Sql(File.ReadAllText(Path.Combine(folder, "App_Data", "dorronia.sql")) + "insert into staff(name) values ('Rina Das'), ('Abdul Karim');");
 
         int port = FreePortPair();
         var start = new ProcessStartInfo(Path.Combine(root, "serve.sh")) { RedirectStandardOutput = true, RedirectStandardError = true };
@@ -42,6 +41,7 @@ public sealed class Site : IDisposable
             catch (AggregateException) { }
             if (DateTime.Now > until || serve.HasExited) { Dispose(); throw new Exception("the site did not start:\n" + log); }
         }
+        Sql("insert into staff(name) values ('Rina Das'), ('Abdul Karim');");
     }
 
     static int FreePortPair()
