@@ -22,7 +22,7 @@ http {
     uwsgi_temp_path $RUN/uwsgi;
     server {
         listen 127.0.0.1:$PORT;
-        root $SITE;
+        root "$SITE";
         location / {
             include /etc/nginx/fastcgi_params;
             fastcgi_param SCRIPT_FILENAME \$document_root\$fastcgi_script_name;

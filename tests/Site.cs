@@ -10,7 +10,7 @@ namespace RemunerationDetails.Tests;
 // Serves a copy of the site with ./serve.sh, on loopback ports of its own and with a database of its own.
 public sealed class Site : IDisposable
 {
-    readonly string folder = Directory.CreateTempSubdirectory("dorronia-").FullName;
+    readonly string folder = Directory.CreateTempSubdirectory("dorronia site-").FullName;
     readonly StringBuilder log = new();
     readonly Process serve;
     public readonly HttpClient Client;
