@@ -1,6 +1,6 @@
 #!/bin/sh
 # Builds the site and serves http://127.0.0.1:${PORT:-8080}/remuneration_details.aspx until Ctrl-C:
-# nginx on PORT hands every request to fastcgi-mono-server4 on PORT+1.
+# nginx on PORT hands every request to fastcgi-mono-server4 on PORT+1, but for App_Data/ and bin/, which it hides.
 # SITE names the site folder to serve (default: src).
 set -e
 cd "$(dirname "$0")"
@@ -23,6 +23,9 @@ http {
     server {
         listen 127.0.0.1:$PORT;
         root "$SITE";
+        location ~ ^/(App_Data|bin)/ {
+            return 404;
+        }
         location / {
             include /etc/nginx/fastcgi_params;
             fastcgi_param SCRIPT_FILENAME \$document_root\$fastcgi_script_name;

@@ -14,6 +14,7 @@ public class RemunerationDetailsTests(Site site) : IClassFixture<Site>
         Assert.Equal(HttpStatusCode.OK, response.StatusCode);
         Assert.Contains("<option value=\"Abdul Karim\">Abdul Karim</option>", page);
         Assert.Contains("<option value=\"Rina Das\">Rina Das</option>", page);
+        Assert.Equal(HttpStatusCode.NotFound, (await site.Client.GetAsync("App_Data/dorronia.db")).StatusCode);
     }
 
     static (string, string)[] Payment(string amount, string date, string transactionNo) =>
